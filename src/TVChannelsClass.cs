@@ -1,0 +1,49 @@
+/*
+ * Declares a COM class whose extern methods map a channel name to a position, then a position to
+ * its channel number or signal strength, and expose a native enumerator for foreach.
+ */
+namespace VIDEOCAPLib {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// ComImport with this Guid makes new create the COM object by its CLSID, and every method body
+    /// runs inside that object.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("746654CA-9736-47D2-BC77-1A8447AA57D6")]
+    [ComImport()]
+    public class TVChannelsClass : ITVChannels, TVChannels, System.Collections.IEnumerable {
+        
+        /// <summary>
+        /// PreserveSig hands back the native return value as is, with no HRESULT-to-exception
+        /// conversion.
+        /// </summary>
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern short FindChannel([MarshalAs(UnmanagedType.BStr)] string strTVChannel);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string FindChannelNo(short index);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int FindChannelSignal(short index);
+
+        /// <summary>
+        /// DispId -4 is the standard new-enum ID, and the custom marshaler wraps the native
+        /// enumerator as an IEnumerator.
+        /// </summary>
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+}
