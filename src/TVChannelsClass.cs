@@ -46,4 +46,18 @@ namespace VIDEOCAPLib {
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
+
+    // The class's COM interface (IID of our own) and coclass interface.
+    [Guid("5B0E2A61-3C4D-4E8F-9A71-2D6C8B1F0E34"), ComImport]
+    public interface ITVChannels {
+        [DispId(2), PreserveSig] short FindChannel([MarshalAs(UnmanagedType.BStr)] string strTVChannel);
+        [DispId(3), PreserveSig] [return: MarshalAs(UnmanagedType.BStr)] string FindChannelNo(short index);
+        [DispId(4), PreserveSig] int FindChannelSignal(short index);
+        [DispId(-4), PreserveSig] [return: MarshalAs(UnmanagedType.CustomMarshaler,
+            MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
+        System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [Guid("5B0E2A61-3C4D-4E8F-9A71-2D6C8B1F0E34"), ComImport, CoClass(typeof(TVChannelsClass))]
+    public interface TVChannels : ITVChannels { }
 }
