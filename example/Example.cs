@@ -5,7 +5,7 @@ using VIDEOCAPLib;
 class Example {
     static void Main(string[] args) {
         new TVChannelsServer("News 101 90", "Sport 205 55", "Film 7 30");
-        var channels = new TVChannels();
+        var channels = new TVChannelsClass();
         foreach (var name in args) {
             short i = channels.FindChannel(name);
             Console.WriteLine(i < 0 ? name + ": not found"

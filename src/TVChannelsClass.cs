@@ -19,20 +19,21 @@ namespace VIDEOCAPLib {
     public class TVChannelsClass : ITVChannels, TVChannels, System.Collections.IEnumerable {
         
         /// <summary>
+        /// Without PreserveSig, a failed HRESULT becomes an exception and the [out, retval] the result;
         /// PreserveSig hands back the native return value as is, with no HRESULT-to-exception
         /// conversion.
         /// </summary>
         [DispId(2)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short FindChannel([MarshalAs(UnmanagedType.BStr)] string strTVChannel);
 
         [DispId(3)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string FindChannelNo(short index);
 
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int FindChannelSignal(short index);
 
         /// <summary>
@@ -40,7 +41,7 @@ namespace VIDEOCAPLib {
         /// enumerator as an IEnumerator.
         /// </summary>
         [DispId(-4)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -50,10 +51,10 @@ namespace VIDEOCAPLib {
     // The class's COM interface (IID of our own) and coclass interface.
     [Guid("5B0E2A61-3C4D-4E8F-9A71-2D6C8B1F0E34"), ComImport]
     public interface ITVChannels {
-        [DispId(2), PreserveSig] short FindChannel([MarshalAs(UnmanagedType.BStr)] string strTVChannel);
-        [DispId(3), PreserveSig] [return: MarshalAs(UnmanagedType.BStr)] string FindChannelNo(short index);
-        [DispId(4), PreserveSig] int FindChannelSignal(short index);
-        [DispId(-4), PreserveSig] [return: MarshalAs(UnmanagedType.CustomMarshaler,
+        [DispId(2)] short FindChannel([MarshalAs(UnmanagedType.BStr)] string strTVChannel);
+        [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] string FindChannelNo(short index);
+        [DispId(4)] int FindChannelSignal(short index);
+        [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler,
             MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         System.Collections.IEnumerator GetEnumerator();
     }
